@@ -29,7 +29,7 @@ if (Application.loadedLevelName == "XMainScene") {
 
 public static class Scenes {
 
-	public static readonly string[] IntroTexts = {
+	static readonly string[] IntroTexts = {
 		"XSelectedLanguageText", "XLanguagePanelBackButtonText", "XEnglishText", "XSpanishText", "XChineseText", "XRussianText",
 		"XGermanText", "XRomanianText", "XPortugueseText", "XArabicText", "XHindiText", "XLanguagePanelTitleText", "XLoadingText"
 	};

@@ -16,21 +16,12 @@ namespace UnityEngine {
 	}
 
 	public struct Quaternion {
-		public float x;
-		public float y;
 		public float z;
-		public float w;
 
-		// Euler angles in degrees, turned in the engine's order: about Z, then X, then Y.
+		// Euler angles in degrees, turned in the engine's order: about Z, then X, then Y; only z is read.
 		internal static Quaternion Euler(Vector3 degrees) {
 			double halfX = degrees.x * Math.PI / 360, halfY = degrees.y * Math.PI / 360, halfZ = degrees.z * Math.PI / 360;
-			double cx = Math.Cos(halfX), sx = Math.Sin(halfX), cy = Math.Cos(halfY), sy = Math.Sin(halfY), cz = Math.Cos(halfZ), sz = Math.Sin(halfZ);
-			return new Quaternion {
-				x = (float)(cy * sx * cz + sy * cx * sz),
-				y = (float)(sy * cx * cz - cy * sx * sz),
-				z = (float)(cy * cx * sz - sy * sx * cz),
-				w = (float)(cy * cx * cz + sy * sx * sz)
-			};
+			return new Quaternion { z = (float)(Math.Cos(halfY) * Math.Cos(halfX) * Math.Sin(halfZ) - Math.Sin(halfY) * Math.Sin(halfX) * Math.Cos(halfZ)) };
 		}
 	}
 }
