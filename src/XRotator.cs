@@ -15,7 +15,7 @@ public class XRotator : MonoBehaviour {
 		
 		transform.position = new Vector3(target.transform.position.x,target.transform.position.y,target.transform.position.z);
 		
-		target.transform.localEulerAngles = new Vector3(transform.localEulerAngles.x,head.transform.localEulerAngles.y,transform.rotation.z);
+		target.transform.localEulerAngles = new Vector3(transform.localEulerAngles.x,head.transform.localEulerAngles.y,transform.localEulerAngles.z);
 
 	}
 }

@@ -67,6 +67,5 @@ namespace UnityEngine {
 	public class Transform : Component {
 		public Vector3 position { get; set; }
 		public Vector3 localEulerAngles { get; set; }
-		public Quaternion rotation => Quaternion.Euler(localEulerAngles);
 	}
 }

@@ -1,6 +1,4 @@
-// Stands in for Unity's engine so that the scripts run outside it: vectors and rotations.
-using System;
-
+// Stands in for Unity's engine so that the scripts run outside it: vectors.
 namespace UnityEngine {
 
 	public struct Vector3 {
@@ -12,16 +10,6 @@ namespace UnityEngine {
 			this.x = x;
 			this.y = y;
 			this.z = z;
-		}
-	}
-
-	public struct Quaternion {
-		public float z;
-
-		// Euler angles in degrees, turned in the engine's order: about Z, then X, then Y; only z is read.
-		internal static Quaternion Euler(Vector3 degrees) {
-			double halfX = degrees.x * Math.PI / 360, halfY = degrees.y * Math.PI / 360, halfZ = degrees.z * Math.PI / 360;
-			return new Quaternion { z = (float)(Math.Cos(halfY) * Math.Cos(halfX) * Math.Sin(halfZ) - Math.Sin(halfY) * Math.Sin(halfX) * Math.Cos(halfZ)) };
 		}
 	}
 }

@@ -96,10 +96,10 @@ public class JobTests {
 		rotator.gameObject.SendMessage("Update");
 		Vector3 position = rotator.transform.position, angles = rotator.target.transform.localEulerAngles;
 		Assert.Equal(new[] { 1f, 2f, 3f }, new[] { position.x, position.y, position.z });
-		// The rotator's own angles are (30, 0, 60): its rotation's z is cos 15° · sin 30° = 0.96593 · 0.5.
+		// The rotator's own angles are (30, 0, 60).
 		Assert.Equal(30f, angles.x);
 		Assert.Equal(45f, angles.y);
-		Assert.Equal(0.48296, angles.z, 4);
+		Assert.Equal(60f, angles.z);
 	}
 
 	// Catalan plays in Spanish; Danish, Dutch, French and Bulgarian in English; Italian is kept but has no panel of its
