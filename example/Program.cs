@@ -1,4 +1,4 @@
-// The start: plays the engine's part. It builds the objects that the intro and main scenes would hold, calls the
+// The example program plays the engine's part. It builds the objects that the intro and main scenes would hold, calls the
 // scripts' Start / Awake / Update, and clicks the intro's buttons named on the command line, in order.
 using System;
 using System.Collections.Generic;

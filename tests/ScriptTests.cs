@@ -1,4 +1,4 @@
-// One test a job of shared/JOBS.md, then the rules they rest on: each from empty settings and a fresh scene built by
+// One test for each thing the scripts do, then the rules they rest on: each from empty settings and a fresh scene built by
 // the example's own builders, driven as the example drives them (SendMessage).
 using System.Collections.Generic;
 using System.Globalization;
@@ -8,12 +8,12 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests {
+public class ScriptTests {
 
 	readonly XIntroMechanism intro;
 	readonly Dictionary<string, Text> texts;
 
-	public JobTests() {
+	public ScriptTests() {
 		PlayerPrefs.DeleteAll();
 		Application.LoadLevel("XIntroScene");
 		(intro, texts) = Scenes.BuildIntro();
